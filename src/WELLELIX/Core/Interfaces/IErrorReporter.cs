@@ -1,0 +1,7 @@
+namespace WELLELIX.Core.Interfaces
+{
+    public interface IErrorReporter
+    {
+        void ReportError(string error);
+    }
+}

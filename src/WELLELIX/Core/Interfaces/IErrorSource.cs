@@ -1,0 +1,7 @@
+namespace WELLELIX.Core.Interfaces
+{
+    public interface IErrorSource
+    {
+        event System.EventHandler<ErrorEventArgs> ErrorReported;
+    }
+}
