@@ -7,7 +7,6 @@ using Cirrious.CrossCore;
 using Cirrious.MvvmCross.Localization;
 using Cirrious.MvvmCross.ViewModels;
 using WELLELIX.Core;
-using WELLELIX.Core.ApplicationObjects;
 using WELLELIX.Core.Converters;
 using WELLELIX.Core.Interfaces;
 using WELLELIX.Core.Models.Raw;
@@ -82,9 +81,9 @@ namespace Tests
         [Fact]
         public void ErrorWithNoHandlerQueuesNothing()
         {
-            var errors = new ErrorApplicationObject();
+            new WELLELIXApp();
 
-            errors.ReportError("lost");
+            Mvx.Resolve<IErrorReporter>().ReportError("lost");
 
             Assert.Empty(_platform.MainLoop);
         }

@@ -12,7 +12,7 @@ namespace WELLELIX.Core.Interfaces
         bool IsLoading { get; }
 
         /// <summary>
-        /// Raised when IsLoading changes, on the thread that loads.
+        /// Raised each time IsLoading changes; at the end of a load, on the thread that loaded.
         /// </summary>
         event EventHandler LoadingChanged;
 
