@@ -3,6 +3,7 @@ using System.IO;
 using Cirrious.MvvmCross.Plugins.Sqlite;
 using Microsoft.Data.Sqlite;
 using OBVEZO.DataBase.SQLite;
+using SimpleDroidSql;
 using Xunit;
 
 namespace Tests
@@ -59,6 +60,22 @@ namespace Tests
             _connection.Insert(new WPMENU { MAINKEY = "1", MENUNAME = null });
 
             Assert.Null(Assert.Single(_connection.Table<WPMENU>()).MENUNAME);
+        }
+
+        [Fact]
+        public void AutoIncrementKeyLeftAtZeroIsPickedBySqlite()
+        {
+            _connection.CreateTable<ListItem>();
+            _connection.Insert(new ListItem { Name = "a", WhenCreated = "2013-05-20" });
+            _connection.Insert(new ListItem { Name = "b", WhenCreated = "2013-05-21" });
+
+            var rows = _connection.Table<ListItem>();
+
+            Assert.Equal(2, rows.Count);
+            Assert.All(rows, row => Assert.True(row.Id > 0));
+            Assert.NotEqual(rows[0].Id, rows[1].Id);
+            Assert.Equal(new[] { "a", "b" }, new[] { rows[0].Name, rows[1].Name });
+            Assert.Equal(new[] { "2013-05-20", "2013-05-21" }, new[] { rows[0].WhenCreated, rows[1].WhenCreated });
         }
     }
 }

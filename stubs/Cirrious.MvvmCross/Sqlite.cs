@@ -29,12 +29,15 @@ namespace Cirrious.MvvmCross.Plugins.Sqlite
         }
 
         /// <summary>
-        /// The table is named after the class, with one text column per public property.
+        /// The table is named after the class, with one column per public property: INTEGER for an int,
+        /// TEXT for the rest.
         /// </summary>
         public void CreateTable<T>()
         {
             var columns = typeof(T).GetProperties()
-                                   .Select(p => "\"" + p.Name + "\" TEXT" + (p.IsDefined(typeof(PrimaryKeyAttribute)) ? " PRIMARY KEY" : ""));
+                                   .Select(p => "\"" + p.Name + "\"" + (p.PropertyType == typeof(int) ? " INTEGER" : " TEXT")
+                                                + (p.IsDefined(typeof(PrimaryKeyAttribute)) ? " PRIMARY KEY" : "")
+                                                + (p.IsDefined(typeof(AutoIncrementAttribute)) ? " AUTOINCREMENT" : ""));
             using (var command = _connection.CreateCommand())
             {
                 command.CommandText = "CREATE TABLE IF NOT EXISTS \"" + typeof(T).Name + "\" (" + string.Join(", ", columns) + ")";
@@ -42,9 +45,13 @@ namespace Cirrious.MvvmCross.Plugins.Sqlite
             }
         }
 
+        /// <summary>
+        /// An AutoIncrement property that holds 0 is left out, so SQLite picks the key.
+        /// </summary>
         public int Insert(object row)
         {
-            var properties = row.GetType().GetProperties();
+            var properties = row.GetType().GetProperties()
+                                .Where(p => !(p.IsDefined(typeof(AutoIncrementAttribute)) && Equals(p.GetValue(row), 0))).ToArray();
             using (var command = _connection.CreateCommand())
             {
                 command.CommandText = "INSERT INTO \"" + row.GetType().Name + "\" (" + string.Join(", ", properties.Select(p => "\"" + p.Name + "\""))
@@ -67,7 +74,10 @@ namespace Cirrious.MvvmCross.Plugins.Sqlite
                     {
                         var row = new T();
                         for (var i = 0; i < reader.FieldCount; i++)
-                            typeof(T).GetProperty(reader.GetName(i)).SetValue(row, reader.IsDBNull(i) ? null : reader.GetValue(i));
+                        {
+                            var property = typeof(T).GetProperty(reader.GetName(i));
+                            property.SetValue(row, reader.IsDBNull(i) ? null : Convert.ChangeType(reader.GetValue(i), property.PropertyType));
+                        }
                         rows.Add(row);
                     }
                 }
