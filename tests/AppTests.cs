@@ -124,11 +124,13 @@ namespace Tests
             var session = new Session { Type = "Talk", Level = "Beginner", Where = "Room 1", When = new DateTime(2013, 5, 20, 10, 30, 0) };
             var culture = CultureInfo.CurrentCulture;
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            var bindingCulture = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            bindingCulture.DateTimeFormat.TimeSeparator = ".";
             try
             {
-                var text = new SessionSmallDetailsValueConverter().Convert(session, typeof(string), "SessionSmallDetails", CultureInfo.InvariantCulture);
+                var text = new SessionSmallDetailsValueConverter().Convert(session, typeof(string), "SessionSmallDetails", bindingCulture);
 
-                Assert.Equal("Talk (Beginner), Room 1, Monday 10:30", text);
+                Assert.Equal("Talk (Beginner), Room 1, Monday 10.30", text);
             }
             finally
             {

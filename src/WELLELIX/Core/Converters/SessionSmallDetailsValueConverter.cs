@@ -30,7 +30,7 @@ namespace WELLELIX.Core.Converters
             var session = (Session)value;
             var format = TextProvider.GetText("Conference", "Shared", (string)parameter);
             // The text may use {0} Type through {3} When; {4} or higher throws FormatException.
-            return string.Format(format, session.Type, session.Level, session.Where, session.When);
+            return string.Format(culture, format, session.Type, session.Level, session.Where, session.When);
         }
     }
 }
